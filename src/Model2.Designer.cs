@@ -4,6 +4,17 @@ using System.Data.Objects.DataClasses;
 using System.Runtime.Serialization;
 using System.Xml.Serialization;
 
+[assembly: EdmSchemaAttribute()]
+#region EDM Relationship Metadata
+
+[assembly: EdmRelationshipAttribute("Model1", "FK_PRODUCTS_CATEGORYID_CATEGORIES_CATEGORYID", "Categories", System.Data.Metadata.Edm.RelationshipMultiplicity.ZeroOrOne, typeof(EntityFramework.Categories), "Products", System.Data.Metadata.Edm.RelationshipMultiplicity.Many, typeof(EntityFramework.Products))]
+[assembly: EdmRelationshipAttribute("Model1", "FK_ORDERDETAILS_PRODUCTID_PRODUCTS_PRODUCTID", "Products", System.Data.Metadata.Edm.RelationshipMultiplicity.One, typeof(EntityFramework.Products), "OrderDetails", System.Data.Metadata.Edm.RelationshipMultiplicity.Many, typeof(EntityFramework.OrderDetails))]
+[assembly: EdmRelationshipAttribute("Model1", "FK_PRODUCTS_SUPPLIERID_SUPPLIERS_SUPPLIERID", "Suppliers", System.Data.Metadata.Edm.RelationshipMultiplicity.ZeroOrOne, typeof(EntityFramework.Suppliers), "Products", System.Data.Metadata.Edm.RelationshipMultiplicity.Many, typeof(EntityFramework.Products))]
+[assembly: EdmRelationshipAttribute("Model1", "FK_TERRITORIES_REGIONID_REGIONS_REGIONID", "Regions", System.Data.Metadata.Edm.RelationshipMultiplicity.One, typeof(EntityFramework.Regions), "Territories", System.Data.Metadata.Edm.RelationshipMultiplicity.Many, typeof(EntityFramework.Territories))]
+[assembly: EdmRelationshipAttribute("Model1", "EmployeesTerritories", "Employees", System.Data.Metadata.Edm.RelationshipMultiplicity.Many, typeof(EntityFramework.Employees), "Territories", System.Data.Metadata.Edm.RelationshipMultiplicity.Many, typeof(EntityFramework.Territories))]
+
+#endregion
+
 namespace EntityFramework
 {
     #region Entities
@@ -924,6 +935,125 @@ namespace EntityFramework
             }
         }
         private global::System.String _TERRITORYDESCRIPTION;
+
+        #endregion
+    }
+
+    /// <summary>
+    /// No Metadata Documentation available.
+    /// </summary>
+    [EdmEntityTypeAttribute(NamespaceName="Model1", Name="Categories")]
+    [Serializable()]
+    [DataContractAttribute(IsReference=true)]
+    public class Categories : EntityObject
+    {
+        #region Primitive Properties
+    
+        /// <summary>
+        /// No Metadata Documentation available.
+        /// </summary>
+        [EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [DataMemberAttribute()]
+        public global::System.Int32 CategoryID
+        {
+            get
+            {
+                return _CategoryID;
+            }
+            set
+            {
+                this.ReportPropertyChanging("CategoryID");
+                this._CategoryID = StructuralObject.SetValidValue(value);
+                this.ReportPropertyChanged("CategoryID");
+            }
+        }
+        private global::System.Int32 _CategoryID;
+
+        #endregion
+    }
+
+    /// <summary>
+    /// No Metadata Documentation available.
+    /// </summary>
+    [EdmEntityTypeAttribute(NamespaceName="Model1", Name="OrderDetails")]
+    [Serializable()]
+    [DataContractAttribute(IsReference=true)]
+    public class OrderDetails : EntityObject
+    {
+        #region Primitive Properties
+    
+        /// <summary>
+        /// No Metadata Documentation available.
+        /// </summary>
+        [EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [DataMemberAttribute()]
+        public global::System.Int32 OrderID
+        {
+            get
+            {
+                return _OrderID;
+            }
+            set
+            {
+                this.ReportPropertyChanging("OrderID");
+                this._OrderID = StructuralObject.SetValidValue(value);
+                this.ReportPropertyChanged("OrderID");
+            }
+        }
+        private global::System.Int32 _OrderID;
+    
+        /// <summary>
+        /// No Metadata Documentation available.
+        /// </summary>
+        [EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [DataMemberAttribute()]
+        public global::System.Int32 ProductID
+        {
+            get
+            {
+                return _ProductID;
+            }
+            set
+            {
+                this.ReportPropertyChanging("ProductID");
+                this._ProductID = StructuralObject.SetValidValue(value);
+                this.ReportPropertyChanged("ProductID");
+            }
+        }
+        private global::System.Int32 _ProductID;
+
+        #endregion
+    }
+
+    /// <summary>
+    /// No Metadata Documentation available.
+    /// </summary>
+    [EdmEntityTypeAttribute(NamespaceName="Model1", Name="Employees")]
+    [Serializable()]
+    [DataContractAttribute(IsReference=true)]
+    public class Employees : EntityObject
+    {
+        #region Primitive Properties
+    
+        /// <summary>
+        /// No Metadata Documentation available.
+        /// </summary>
+        [EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [DataMemberAttribute()]
+        public global::System.Int32 EmployeeID
+        {
+            get
+            {
+                return _EmployeeID;
+            }
+            set
+            {
+                this.ReportPropertyChanging("EmployeeID");
+                this._EmployeeID = StructuralObject.SetValidValue(value);
+                this.ReportPropertyChanged("EmployeeID");
+            }
+        }
+        private global::System.Int32 _EmployeeID;
 
         #endregion
     }
